@@ -21,7 +21,7 @@ public class EntityTests
     public void ProcedureItemCarriesAppointmentIdAndCustomer()
     {
         var appointment = new DentalAppointment { Id = 4, CariId = 9 };
-        var item = new DentalProcedureItem { CariId = appointment.CariId, DentalAppointment = appointment.Id, DentalToothNumber = 21 };
+        var item = new DentalProcedureItem { CariId = appointment.CariId, DentalAppointment = appointment.Id };
         Assert.Equal(4, item.DentalAppointment);
         Assert.Equal(9, item.CariId);
     }
